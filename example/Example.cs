@@ -11,7 +11,7 @@ public static class Example
 
     static void Touch(Component script, string tag)
     {
-        Collider2D other = new GameObject { tag = tag }.AddComponent<Collider2D>();
+        Collider2D other = new GameObject { tag = tag }.AddComponent<BoxCollider2D>();
         script.GetType().GetMethod("OnTriggerEnter2D", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(script, new object[] { other });
     }
 
@@ -23,7 +23,9 @@ public static class Example
         menu.jouer();
         LoadLevel exit = Add<LoadLevel>();
         exit.nextlevelname = "Niveau2";
-        Component[] scripts = { Add<KillEnnemy>(), Add<tuerEnnemy>(), Add<UnlockPlatform>(), exit };
+        UnlockPlatform unlock = Add<UnlockPlatform>();
+        unlock.platform = new GameObject { name = "Platform" };
+        Component[] scripts = { Add<KillEnnemy>(), Add<tuerEnnemy>(), unlock, exit };
         foreach (string tag in new[] { "Ground", "Player" })
         {
             foreach (Component script in scripts)

@@ -13,11 +13,12 @@ namespace UnityEngine
 
     public class GameObject : Object
     {
+        public string name;
         public string tag;
 
         public void SetActive(bool value)
         {
-            Console.WriteLine("SetActive " + value);
+            Console.WriteLine("SetActive " + name + " " + value);
         }
 
         public T AddComponent<T>() where T : Component, new()
@@ -39,7 +40,11 @@ namespace UnityEngine
     {
     }
 
-    public class Collider2D : Component
+    public abstract class Collider2D : Component
+    {
+    }
+
+    public class BoxCollider2D : Collider2D
     {
     }
 

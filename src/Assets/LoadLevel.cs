@@ -10,7 +10,7 @@ public class LoadLevel : MonoBehaviour
         Debug.Log("Collision");
         if (other.tag == ("Player"))
         {
-            Destroy(other);
+            Destroy(other.gameObject);
             count += 1;
             Debug.Log("Collision" + count);
             if (count >= 4)

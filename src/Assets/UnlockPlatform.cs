@@ -3,11 +3,12 @@ using UnityEngine.SceneManagement;
 
 public class UnlockPlatform : MonoBehaviour
 {
+    public GameObject platform;
     private void OnTriggerEnter2D(Collider2D other)
     {
         if (other.tag == ("Player"))
         {
-            gameObject.SetActive(true);
+            platform.SetActive(true);
         }
     }
 }
