@@ -1,4 +1,4 @@
-// A plain stand-in for the Unity engine: only the members the scripts call; each engine call prints what the engine would do.
+// A plain stand-in for the Unity engine: only the members the scripts and the example call; each engine call prints what the engine would do.
 using System;
 
 namespace UnityEngine
