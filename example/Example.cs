@@ -39,9 +39,9 @@ public static class Example
         }
         LevelManager manager = new LevelManager();
         manager.firePortalState = true;
-        Debug.Log(manager.test());
+        Debug.Log(manager.bothPortalsActive());
         manager.icePortalState = true;
-        Debug.Log(manager.test());
+        Debug.Log(manager.bothPortalsActive());
         menu.quitter();
     }
 }

@@ -14,7 +14,7 @@ public class LevelManager
     public bool firePortalState { get => m_firePortalState; set => m_firePortalState = value; }
     public bool icePortalState { get => m_icePortalState; set => m_icePortalState = value; }
 
-    public bool test()
+    public bool bothPortalsActive()
     {
         return m_firePortalState && m_icePortalState;
     }
